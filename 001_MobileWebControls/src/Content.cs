@@ -1,0 +1,23 @@
+using System.Web.UI;
+
+namespace Mobile.WebControls
+{
+    /// <summary>
+    /// Content area of a toolkit page. This override does not call the base, so only data-role is
+    /// written and no id or class is rendered.
+    /// </summary>
+    [ParseChildren(true)]
+    public class Content : Div
+    {
+        #region attributes configuration
+        /// <summary>
+        /// Adds the HTML attributes and styles that need to be rendered to the specified HtmlTextWriter. 
+        /// </summary>
+        /// <param name="writer">A <see cref="T:System.Web.UI.HtmlTextWriter"></see> that represents the output stream to render HTML content on the client.</param>
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute("data-role", "content");
+        }
+        #endregion
+    }
+}

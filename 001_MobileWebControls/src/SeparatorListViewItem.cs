@@ -1,0 +1,24 @@
+using System.Web.UI;
+
+namespace Mobile.WebControls
+{
+	public class SeparatorListViewItem : Li
+	{
+		public string Text { get; set; }
+
+		protected override void RenderContents(HtmlTextWriter writer)
+		{
+			base.RenderContents(writer);
+			writer.Write(Text);
+		}
+
+		/// <summary>
+		/// Marks the li as a list divider, with Text written after any child controls.
+		/// </summary>
+		protected override void AddAttributesToRender(HtmlTextWriter writer)
+		{
+			base.AddAttributesToRender(writer);
+			writer.AddAttribute("data-role", DataRole.ListDivider);	
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Mobile.FirstWebApplication
+{
+    public partial class AddUser
+    {
+        protected global::Mobile.WebControls.MobilePage mpUsersList;
+    }
+}

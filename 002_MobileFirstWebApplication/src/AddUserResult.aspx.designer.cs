@@ -1,0 +1,7 @@
+namespace Mobile.FirstWebApplication
+{
+    public partial class AddUserResult
+    {
+        protected global::Mobile.WebControls.MobilePage mpUsersList;
+    }
+}

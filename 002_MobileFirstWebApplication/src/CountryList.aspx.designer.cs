@@ -1,0 +1,7 @@
+namespace Mobile.FirstWebApplication
+{
+    public partial class CountryList
+    {
+        protected global::Mobile.WebControls.MobilePage mbCountryList;
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace Mobile.Web.DataAccess
+{
+    public class AlbumDataAccess
+    {
+        /// <summary>
+        /// Returns a new list of three albums on each call, in insertion order.
+        /// </summary>
+        public static List<Album> GetAlbums()
+        {
+            List<Album> list = new List<Album>();
+
+            // Constructor argument order is image URL, then artist, then title.
+            Album Diplodocus = new Album("/Images/thumb/album-p.jpg", "Wolfgang Amadeus Phoenix", "Phoenix");
+            Album Apatosaurus = new Album("/Images/thumb/album-ws.jpg", "The White Stripes", "Elephant");
+            Album Stegosaurus = new Album("/Images/thumb/album-af.jpg", "Arcade Fire", "The Suburbs");
+
+            list.Add(Diplodocus);
+            list.Add(Apatosaurus);
+            list.Add(Stegosaurus);
+
+            return list;
+        }
+    }
+}

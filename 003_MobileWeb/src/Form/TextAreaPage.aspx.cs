@@ -1,0 +1,14 @@
+using System;
+
+namespace Mobile.Web.Form
+{
+    public partial class TextAreaPage : System.Web.UI.Page
+    {     
+        /// <summary>
+        /// Nothing is bound here; the page shows only what its markup declares.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

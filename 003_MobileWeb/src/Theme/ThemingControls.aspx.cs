@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace Mobile.Web.Theme
+{
+    public partial class ThemingControls : System.Web.UI.Page
+    {     
+        /// <summary>
+        /// Nothing is bound to any control on this page.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            List<string> list = new List<string>();
+            list.Sort();
+        }      
+    }
+}

@@ -1,0 +1,7 @@
+namespace Mobile.Web.Theme
+{
+    public partial class ThemingControls
+    {
+        protected global::Mobile.WebControls.MobilePage mbPage1;
+    }
+}

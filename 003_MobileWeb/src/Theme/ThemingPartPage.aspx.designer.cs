@@ -1,0 +1,7 @@
+namespace Mobile.Web.Theme
+{
+    public partial class ThemingPartPage
+    {
+        protected global::Mobile.WebControls.MobilePage mbPage1;
+    }
+}

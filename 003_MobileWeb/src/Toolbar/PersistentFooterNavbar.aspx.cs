@@ -1,0 +1,11 @@
+using System;
+
+namespace Mobile.Web.Toolbar
+{
+    public partial class PersistentFooterNavbar : System.Web.UI.Page
+    {     
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }      
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Mobile.Web.Toolbar
+{
+    public partial class ToolbarFixed : System.Web.UI.Page
+    {     
+        /// <summary>
+        /// Nothing is bound here; the page shows only what its markup declares.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }      
+    }
+}

@@ -1,0 +1,7 @@
+namespace Mobile.Web.Toolbar
+{
+    public partial class ToolbarFixed
+    {
+        protected global::Mobile.WebControls.MobilePage mbPage1;
+    }
+}
