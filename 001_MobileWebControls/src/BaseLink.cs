@@ -87,7 +87,7 @@ namespace Mobile.WebControls
                 writer.AddAttribute("data-ajax", bool.FalseString.ToLower());
             }
 
-            if (DataDirection != DataDirection.None)
+            if (DataDirection != DataDirection.Default)
             {
                 writer.AddAttribute("data-direction", DataDirection.ToString().ToLower());
             }

@@ -45,7 +45,7 @@ namespace Mobile.WebControls
                 }
             }
 
-            if (Position != DataPosition.None)
+            if (Position != DataPosition.Default)
             {
                 writer.AddAttribute("data-position", Position.ToString().ToLower());
             }

@@ -35,7 +35,7 @@ namespace Mobile.WebControls
 
 			// The enum name lowercased becomes the attribute value, so names must match the
 			// position values the client script expects.
-			if (Position != DataPosition.None)
+			if (Position != DataPosition.Default)
 				writer.AddAttribute(MetadataAttribute.DataPosition, Enum.GetName(typeof(DataPosition), Position).ToLower());
 		}
 	}

@@ -84,7 +84,7 @@ namespace Mobile.WebControls
 			if (!UseAjaxNavigation)
 				writer.AddAttribute(MetadataAttribute.DataAjax, bool.FalseString.ToLower());
 
-			if (DataDirection != DataDirection.None)
+			if (DataDirection != DataDirection.Default)
 				writer.AddAttribute(MetadataAttribute.DataDirection, Enum.GetName(typeof(DataDirection), DataDirection).ToLower());
 
 			if (DataTransition != DataTransition.None)

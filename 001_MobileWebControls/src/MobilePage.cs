@@ -66,11 +66,9 @@ namespace Mobile.WebControls
 
         #region Content Properties
 
-        public string Id
-        {
-            get;
-            set;
-        }
+        // A field, not a property: the page parser looks up the markup's ID attribute by name
+        // ignoring case, and a property Id beside ID would leave the control's ID unset.
+        public string Id;
 
         [TemplateContainer(typeof(Content))]
         [Browsable(false)]

@@ -123,7 +123,7 @@ namespace Mobile.WebControls.Field
             base.AddAttributesToRender(writer);
             writer.AddAttribute("data-role", "controlgroup");
 
-            if (DataType != DataType.None)
+            if (DataType != DataType.Default)
             {
                 writer.AddAttribute("data-type", DataType.ToString().ToLower());
             }
