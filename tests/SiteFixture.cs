@@ -104,4 +104,12 @@ namespace Mobile.Tests
 
     [CollectionDefinition("MobileWeb")]
     public class MobileWebCollection : ICollectionFixture<MobileWebFixture> { }
+
+    public class FirstWebApplicationFixture : SiteFixture
+    {
+        public FirstWebApplicationFixture() : base("002_MobileFirstWebApplication", "Default.aspx") { }
+    }
+
+    [CollectionDefinition("FirstWebApplication")]
+    public class FirstWebApplicationCollection : ICollectionFixture<FirstWebApplicationFixture> { }
 }

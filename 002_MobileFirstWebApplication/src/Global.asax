@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Mobile.FirstWebApplication.Global" Language="C#" %>
