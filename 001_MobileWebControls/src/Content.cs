@@ -3,8 +3,7 @@ using System.Web.UI;
 namespace Mobile.WebControls
 {
     /// <summary>
-    /// Content area of a toolkit page. This override does not call the base, so only data-role is
-    /// written and no id or class is rendered.
+    /// Content area of a toolkit page: the base writes its id and theme, then data-role.
     /// </summary>
     [ParseChildren(true)]
     public class Content : Div
@@ -16,6 +15,7 @@ namespace Mobile.WebControls
         /// <param name="writer">A <see cref="T:System.Web.UI.HtmlTextWriter"></see> that represents the output stream to render HTML content on the client.</param>
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
+            base.AddAttributesToRender(writer);
             writer.AddAttribute("data-role", "content");
         }
         #endregion
