@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Reflection;
 using System.Web.UI;
-using Xunit;
+using System.Web.UI.WebControls;
 
 namespace Mobile.Tests
 {
@@ -10,17 +12,40 @@ namespace Mobile.Tests
     /// </summary>
     public static class Rendering
     {
+        private static readonly MethodInfo ensureChildControls =
+            typeof(Control).GetMethod("EnsureChildControls", BindingFlags.NonPublic | BindingFlags.Instance);
+
         public static string Render(Control control)
         {
-            var page = new Page();
-            page.Controls.Add(control);
-            // Controls builds the template children, as the page's lifecycle would before rendering.
-            Assert.NotNull(control.Controls);
+            if (control.Parent == null)
+                new Page().Controls.Add(control);
+            BuildChildren(control);
             using (var writer = new StringWriter())
             {
                 control.RenderControl(new HtmlTextWriter(writer));
                 return writer.ToString();
             }
+        }
+
+        /// <summary>
+        /// Binds the control to the data inside a page, as the code-behind does, then renders it.
+        /// </summary>
+        public static string Bind(DataBoundControl control, IEnumerable data)
+        {
+            new Page().Controls.Add(control);
+            control.DataSource = data;
+            control.DataBind();
+            return Render(control);
+        }
+
+        /// <summary>
+        /// As the page does before rendering, every control builds its children.
+        /// </summary>
+        private static void BuildChildren(Control control)
+        {
+            ensureChildControls.Invoke(control, null);
+            foreach (Control child in control.Controls)
+                BuildChildren(child);
         }
 
         /// <summary>
