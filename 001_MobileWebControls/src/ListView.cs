@@ -385,8 +385,8 @@ namespace Mobile.WebControls
             if (SeparatorTheme != DataTheme.None)
             {
                 // The toolkit's attribute name for divider rows, distinct from the overall list
-                // theme.
-                writer.AddAttribute("data-dividertheme", SeparatorTheme.ToString().ToLower());
+                // theme; jQuery Mobile reads it as data-divider-theme.
+                writer.AddAttribute(MetadataAttribute.DataDividerTheme, SeparatorTheme.ToString().ToLower());
             }
         }
         #endregion

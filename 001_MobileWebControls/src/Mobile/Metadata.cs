@@ -13,7 +13,7 @@ namespace Mobile
 		public const string DataInline = "data-inline";
 		public const string DataType = "data-type";
 		public const string DataTheme = "data-theme";
-		public const string DataDividerTheme = "data-dividertheme";
+		public const string DataDividerTheme = "data-divider-theme";
 		public const string DataFilter = "data-filter";
 		public const string DataTransition = "data-transition";
 		public const string DataDirection = "data-direction";
