@@ -46,9 +46,10 @@ http {
 CONF
 
 # Its own session keeps Ctrl-C from Mono, which then hangs in its shutdown; the trap stops it.
+# When either process ends, the other is stopped too.
 setsid fastcgi-mono-server4 /applications=/:"$src" /socket=unix:"$run/mono.sock" &
 pids=$!
 nginx -e stderr -p "$run" -c "$run/nginx.conf" &
 pids="$pids $!"
 echo "$site: http://127.0.0.1:$port/"
-wait
+wait -n

@@ -66,8 +66,8 @@ namespace Mobile.WebControls
 
         #region Content Properties
 
-        // A field, not a property: the page parser looks up the markup's ID attribute by name
-        // ignoring case, and a property Id beside ID would leave the control's ID unset.
+        // A field, not a property: Mono's page parser matches the markup's ID attribute to a
+        // property by name ignoring case, and a property Id beside ID left the control's ID unset.
         public string Id;
 
         [TemplateContainer(typeof(Content))]
