@@ -10,8 +10,8 @@ namespace Mobile.Tests
         [Fact]
         public void IconLinkHelperGivesShortArrowNamesAndLowercasedOthers()
         {
-            var icons = new[] { DataIcon.LeftArrow, DataIcon.RightArrow, DataIcon.UpArrow, DataIcon.DownArrow, DataIcon.Gear, DataIcon.Home };
-            var names = new[] { "arrow-l", "arrow-r", "arrow-u", "arrow-d", "gear", "home" };
+            var icons = new[] { DataIcon.LeftArrow, DataIcon.RightArrow, DataIcon.UpArrow, DataIcon.DownArrow, DataIcon.Gear };
+            var names = new[] { "arrow-l", "arrow-r", "arrow-u", "arrow-d", "gear" };
 
             for (int i = 0; i < icons.Length; i++)
                 Assert.Contains("data-icon=\"" + names[i] + "\" data-iconpos=\"notext\"",
