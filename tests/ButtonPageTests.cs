@@ -4,14 +4,9 @@ using Xunit;
 namespace Mobile.Tests
 {
     [Collection("MobileWeb")]
-    public class ButtonPageTests
+    public class ButtonPageTests : MobileWebPageTests
     {
-        private readonly MobileWebFixture site;
-
-        public ButtonPageTests(MobileWebFixture site)
-        {
-            this.site = site;
-        }
+        public ButtonPageTests(MobileWebFixture site) : base(site) { }
 
         [Fact]
         public void SimpleButtonPageShowsPlainInlineAndIconButtons()

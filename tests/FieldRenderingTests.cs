@@ -14,14 +14,6 @@ namespace Mobile.Tests
             new { Name = "d", Group = "B" }, new { Name = "e", Group = (string)null }, new { Name = "f", Group = "A" }
         };
 
-        /// <summary>
-        /// The markup without its line breaks, indentation and generated ids.
-        /// </summary>
-        private static string Flat(string html)
-        {
-            return Regex.Replace(Regex.Replace(html, "\\s*([<>])\\s*", "$1"), " (id|for)=\"[^\"]*\"", "");
-        }
-
         private static ComboBox Box()
         {
             return new ComboBox { DataTextField = "Name", DataValueField = "Name", LabelText = "Car" };

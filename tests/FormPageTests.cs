@@ -5,16 +5,11 @@ using Xunit;
 namespace Mobile.Tests
 {
     [Collection("MobileWeb")]
-    public class FormPageTests
+    public class FormPageTests : MobileWebPageTests
     {
         private const string Cars = "Audi BMW Citroen Ford GMC Jeep Mini Volkswagen";
 
-        private readonly MobileWebFixture site;
-
-        public FormPageTests(MobileWebFixture site)
-        {
-            this.site = site;
-        }
+        public FormPageTests(MobileWebFixture site) : base(site) { }
 
         /// <summary>
         /// The label text and the input's attributes after its id, where the label's for is that id.

@@ -5,17 +5,12 @@ using Xunit;
 namespace Mobile.Tests
 {
     [Collection("MobileWeb")]
-    public class ListPageTests
+    public class ListPageTests : MobileWebPageTests
     {
         private const string Cars = "Audi BMW Citroen Ford GMC Jeep Mini Volkswagen";
         private const string CarsByCountry = "[France] Citroen [Germany] Audi BMW Mini Volkswagen [USA] Ford GMC Jeep";
 
-        private readonly MobileWebFixture site;
-
-        public ListPageTests(MobileWebFixture site)
-        {
-            this.site = site;
-        }
+        public ListPageTests(MobileWebFixture site) : base(site) { }
 
         /// <summary>
         /// The list's opening tag, and its rows: a divider as [text], a data row as its pattern's first group.

@@ -25,9 +25,12 @@ namespace Mobile.Tests
             };
         }
 
+        /// <summary>
+        /// The rows of the list, without its own tag.
+        /// </summary>
         private static string Rows(string html)
         {
-            return Regex.Replace(Regex.Replace(html, "\\s+", ""), "^<[uo]l[^>]*>|</[uo]l>$", "");
+            return Regex.Replace(Flat(html), "^<[uo]l[^>]*>|</[uo]l>$", "");
         }
 
         [Fact]
@@ -42,8 +45,8 @@ namespace Mobile.Tests
                 new { Name = "d", Group = "A" }, new { Name = "e", Group = "B" }
             };
 
-            Assert.Equal("<lidata-role=\"list-divider\">A</li><li>0:a</li><li>1:b</li><li>2:c</li><li>3:d</li>"
-                + "<lidata-role=\"list-divider\">B</li><li>4:e</li>", Rows(Bind(list, rows)));
+            Assert.Equal("<li data-role=\"list-divider\">A</li><li>0:a</li><li>1:b</li><li>2:c</li><li>3:d</li>"
+                + "<li data-role=\"list-divider\">B</li><li>4:e</li>", Rows(Bind(list, rows)));
         }
 
         [Fact]

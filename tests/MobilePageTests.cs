@@ -3,14 +3,9 @@ using Xunit;
 namespace Mobile.Tests
 {
     [Collection("MobileWeb")]
-    public class MobilePageTests
+    public class MobilePageTests : MobileWebPageTests
     {
-        private readonly MobileWebFixture site;
-
-        public MobilePageTests(MobileWebFixture site)
-        {
-            this.site = site;
-        }
+        public MobilePageTests(MobileWebFixture site) : base(site) { }
 
         [Fact]
         public void SimplePageHasHeaderContentAndFooter()

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -36,6 +37,14 @@ namespace Mobile.Tests
             control.DataSource = data;
             control.DataBind();
             return Render(control);
+        }
+
+        /// <summary>
+        /// The markup without its line breaks, indentation and generated ids.
+        /// </summary>
+        public static string Flat(string html)
+        {
+            return Regex.Replace(Regex.Replace(html, "\\s*([<>])\\s*", "$1"), " (id|for)=\"[^\"]*\"", "");
         }
 
         /// <summary>

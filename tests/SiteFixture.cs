@@ -105,6 +105,19 @@ namespace Mobile.Tests
     [CollectionDefinition("MobileWeb")]
     public class MobileWebCollection : ICollectionFixture<MobileWebFixture> { }
 
+    /// <summary>
+    /// Base of the 003 page tests, which share one running site.
+    /// </summary>
+    public abstract class MobileWebPageTests
+    {
+        protected readonly MobileWebFixture site;
+
+        protected MobileWebPageTests(MobileWebFixture site)
+        {
+            this.site = site;
+        }
+    }
+
     public class FirstWebApplicationFixture : SiteFixture
     {
         public FirstWebApplicationFixture() : base("002_MobileFirstWebApplication", "Default.aspx") { }

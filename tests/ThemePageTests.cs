@@ -3,14 +3,9 @@ using Xunit;
 namespace Mobile.Tests
 {
     [Collection("MobileWeb")]
-    public class ThemePageTests
+    public class ThemePageTests : MobileWebPageTests
     {
-        private readonly MobileWebFixture site;
-
-        public ThemePageTests(MobileWebFixture site)
-        {
-            this.site = site;
-        }
+        public ThemePageTests(MobileWebFixture site) : base(site) { }
 
         [Fact]
         public void ThemingPagesSetThemesOnPagePartsAndButtons()

@@ -3,14 +3,9 @@ using Xunit;
 namespace Mobile.Tests
 {
     [Collection("MobileWeb")]
-    public class ToolbarPageTests
+    public class ToolbarPageTests : MobileWebPageTests
     {
-        private readonly MobileWebFixture site;
-
-        public ToolbarPageTests(MobileWebFixture site)
-        {
-            this.site = site;
-        }
+        public ToolbarPageTests(MobileWebFixture site) : base(site) { }
 
         [Fact]
         public void FooterPagesShowTextAndButtonBar()
