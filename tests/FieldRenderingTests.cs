@@ -81,6 +81,15 @@ namespace Mobile.Tests
         }
 
         [Fact]
+        public void DataTextOfRadioLabelsAndComboOptionsIsShownAsText()
+        {
+            var rows = new[] { new { Name = "R&B" } };
+
+            Assert.Contains("<label>R&amp;B</label>", Flat(Bind(new RadioButtonList { DataTextField = "Name", DataValueField = "Name" }, rows)));
+            Assert.Contains("<option value=\"R&amp;B\">R&amp;B</option>", Flat(Bind(Box(), rows)));
+        }
+
+        [Fact]
         public void InputFieldsWriteTypeAndOnlyTheValuesThatAreSet()
         {
             Assert.Matches("^<div data-role=\"fieldcontain\">\\s*<label for=\"ctl00_ctl01\">Mail</label><input id=\"ctl00_ctl01\" type=\"email\" />\\s*</div>$",
@@ -90,6 +99,7 @@ namespace Mobile.Tests
             Assert.Contains("<input id=\"ctl00_ctl01\" type=\"range\" name=\"v\" max=\"9\" />", Render(new RangedField { FieldName = "v", Max = 9 }));
             Assert.Contains("<input id=\"ctl00_ctl01\" type=\"range\" value=\"3\" max=\"9\" min=\"-1\" />", Render(new RangedField { Min = -1, Max = 9, Value = "3" }));
             Assert.Contains("<label for=\"ctl00_ctl01\">Note</label><textarea id=\"ctl00_ctl01\" name=\"note\">", Render(new TextAreaField { LabelText = "Note", FieldName = "note" }));
+            Assert.Contains("<textarea id=\"ctl00_ctl01\">Hi</textarea>", Render(new TextAreaField { Value = "Hi" }));
         }
     }
 }

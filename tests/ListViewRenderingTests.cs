@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Web.UI;
 using Mobile.WebControls;
@@ -42,17 +43,29 @@ namespace Mobile.Tests
             var rows = new[]
             {
                 new { Name = "a", Group = "A" }, new { Name = "b", Group = "A" }, new { Name = "c", Group = (string)null },
-                new { Name = "d", Group = "A" }, new { Name = "e", Group = "B" }
+                new { Name = "d", Group = "A" }, new { Name = "e", Group = "R&B" }
             };
 
             Assert.Equal("<li data-role=\"list-divider\">A</li><li>0:a</li><li>1:b</li><li>2:c</li><li>3:d</li>"
-                + "<li data-role=\"list-divider\">B</li><li>4:e</li>", Rows(Bind(list, rows)));
+                + "<li data-role=\"list-divider\">R&amp;B</li><li>4:e</li>", Rows(Bind(list, rows)));
         }
 
         [Fact]
         public void ListWithoutSeparatorHasOnlyDataRowsInOrder()
         {
             Assert.Equal("<li>0:a</li><li>1:b</li>", Rows(Bind(List(), new[] { new { Name = "a" }, new { Name = "b" } })));
+        }
+
+        [Fact]
+        public void ItemEventsGiveHandlersEachRowToChange()
+        {
+            var list = List();
+            var created = new List<int>();
+            list.ItemCreated += (sender, e) => created.Add(e.Item.ItemIndex);
+            list.ItemDataBound += (sender, e) => e.Item.Controls.Add(new LiteralControl("/" + DataBinder.GetPropertyValue(e.Item.DataItem, "Name")));
+
+            Assert.Equal("<li>0:a/a</li><li>1:b/b</li>", Rows(Bind(list, new[] { new { Name = "a" }, new { Name = "b" } })));
+            Assert.Equal(new[] { 0, 1 }, created);
         }
 
         [Fact]

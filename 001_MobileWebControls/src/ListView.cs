@@ -92,7 +92,7 @@ namespace Mobile.WebControls
         }
 
         [Category("Behavior")]
-        public event RepeaterItemEventHandler ItemCreated
+        public event EventHandler<ListViewItemEventArgs> ItemCreated
         {
             add
             {
@@ -105,7 +105,7 @@ namespace Mobile.WebControls
         }
 
         [Category("Behavior")]
-        public event RepeaterItemEventHandler ItemDataBound
+        public event EventHandler<ListViewItemEventArgs> ItemDataBound
         {
             add
             {
@@ -137,12 +137,12 @@ namespace Mobile.WebControls
 
         #region Design virtual members
         /// <summary>
-        /// This method raised the <see cref="E:System.Web.UI.WebControls.Repeater.ItemCreated"/> event. 
+        /// This method raised the <see cref="E:Mobile.WebControls.ListView.ItemCreated"/> event. 
         /// </summary>
-        /// <param name="e">The <see cref="T:System.Web.UI.WebControls.RepeaterItemEventArgs"/> instance containing the event data.</param>
-        protected virtual void OnItemCreated(RepeaterItemEventArgs e)
+        /// <param name="e">The <see cref="T:Mobile.WebControls.ListViewItemEventArgs"/> instance containing the event data.</param>
+        protected virtual void OnItemCreated(ListViewItemEventArgs e)
         {
-            RepeaterItemEventHandler handler = (RepeaterItemEventHandler)Events[EventItemCreated];
+            EventHandler<ListViewItemEventArgs> handler = (EventHandler<ListViewItemEventArgs>)Events[EventItemCreated];
 
             if (handler != null)
             {
@@ -151,12 +151,12 @@ namespace Mobile.WebControls
         }
 
         /// <summary>
-        /// This method raised the <see cref="E:System.Web.UI.WebControls.Repeater.ItemDataBound"/> event.
+        /// This method raised the <see cref="E:Mobile.WebControls.ListView.ItemDataBound"/> event.
         /// </summary>
-        /// <param name="e">The <see cref="T:System.Web.UI.WebControls.RepeaterItemEventArgs"/> instance containing the event data.</param>
-        protected virtual void OnItemDataBound(RepeaterItemEventArgs e)
+        /// <param name="e">The <see cref="T:Mobile.WebControls.ListViewItemEventArgs"/> instance containing the event data.</param>
+        protected virtual void OnItemDataBound(ListViewItemEventArgs e)
         {
-            RepeaterItemEventHandler handler = (RepeaterItemEventHandler)Events[EventItemDataBound];
+            EventHandler<ListViewItemEventArgs> handler = (EventHandler<ListViewItemEventArgs>)Events[EventItemDataBound];
 
             if (handler != null)
             {
@@ -291,6 +291,7 @@ namespace Mobile.WebControls
         private ListViewItem CreateItem(int itemIndex, bool dataBind, object dataItem)
         {
             ListViewItem item = CreateItem(itemIndex);
+            ListViewItemEventArgs e = new ListViewItemEventArgs(item);
             InitializeItem(item);
 
             if (dataBind)
@@ -298,14 +299,17 @@ namespace Mobile.WebControls
                 item.DataItem = dataItem;
             }
 
+            OnItemCreated(e);
+
             // The item is added to Controls before DataBind so binding expressions in the template
-            // can resolve through the naming container; DataItem is cleared afterwards so the row
-            // does not keep a reference to the data.
+            // can resolve through the naming container; DataItem is cleared after ItemDataBound so
+            // the row does not keep a reference to the data.
             Controls.Add(item);
 
             if (dataBind)
             {
                 item.DataBind();
+                OnItemDataBound(e);
                 item.DataItem = null;
             }
 

@@ -12,7 +12,8 @@ namespace Mobile.WebControls
         #region Primitive Properties
         public int ItemIndex { get; set; }
         /// <summary>
-        /// Set only while the row is bound; ListView resets it to null right after DataBind.
+        /// Set only while the row is bound; ListView resets it to null right after DataBind and
+        /// ItemDataBound.
         /// </summary>
         public object DataItem { get; set; }
         #endregion

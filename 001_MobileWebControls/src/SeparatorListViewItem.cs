@@ -9,11 +9,11 @@ namespace Mobile.WebControls
 		protected override void RenderContents(HtmlTextWriter writer)
 		{
 			base.RenderContents(writer);
-			writer.Write(Text);
+			writer.WriteEncodedText(Text);
 		}
 
 		/// <summary>
-		/// Marks the li as a list divider, with Text written after any child controls.
+		/// Marks the li as a list divider, with Text written HTML-encoded after any child controls.
 		/// </summary>
 		protected override void AddAttributesToRender(HtmlTextWriter writer)
 		{

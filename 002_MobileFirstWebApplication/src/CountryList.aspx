@@ -10,7 +10,7 @@
                     <mobile:LinkContainer runat="server" Url='<%# GetUrl((string)DataBinder.Eval(Container.DataItem, "Name")) %>' DataItem='<%# Container.DataItem %>'>
                         <Content>
                             <mobile:IconListViewItem runat="server" Source='<%# GetImageUrl((string)Eval("Name")) %>' Alt='<%# Eval("Name") %>' />
-                            <%# Eval("Name") %>
+                            <%# HttpUtility.HtmlEncode(Eval("Name")) %>
                             <mobile:CountBubbleListViewItem runat="server" BubbleInfo='<%# Eval("Number") %>' />
                         </Content>
                     </mobile:LinkContainer>

@@ -9,7 +9,7 @@
                 <ItemTemplate>
                     <mobile:TextContainer runat="server" DataItem='<%# Container.DataItem %>'>
                         <Content>
-                            <h3><%# Eval("Name") %></h3>
+                            <h3><%# HttpUtility.HtmlEncode(Eval("Name")) %></h3>
                             <p>Age <%# Eval("Age") %>, <%# (bool)Eval("IsActive") ? "active" : "not active" %></p>
                         </Content>
                     </mobile:TextContainer>

@@ -35,8 +35,8 @@ namespace Mobile.WebControls.Field
         protected override void RenderContents(HtmlTextWriter writer)
         {
             base.RenderContents(writer);
-            // Text is written after any child controls.
-            writer.Write(Text);
+            // Text is written HTML-encoded after any child controls.
+            writer.WriteEncodedText(Text);
         }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -31,8 +31,7 @@ namespace Mobile.WebControls.Field
 
             if (!string.IsNullOrEmpty(this.Text))
             {
-                // Text is written as is, without HTML encoding.
-                writer.Write(this.Text);
+                writer.WriteEncodedText(this.Text);
             }
         }
         #endregion

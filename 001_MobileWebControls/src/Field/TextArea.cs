@@ -3,7 +3,7 @@ using System.Web.UI;
 namespace Mobile.WebControls.Field
 {
 	/// <summary>
-	/// Renders a textarea; empty name or value attributes are left out.
+	/// Renders a textarea with Value as its text; an empty name attribute is left out.
 	/// </summary>
 	internal class TextArea : ThemedControl
 	{
@@ -17,10 +17,13 @@ namespace Mobile.WebControls.Field
 
 			if (!string.IsNullOrEmpty(FieldName))
 				writer.AddAttribute(HtmlTextWriterAttribute.Name, FieldName);
+		}
 
-			// Value is written as an attribute, not as text inside the textarea.
+		protected override void RenderContents(HtmlTextWriter writer)
+		{
+			// A textarea takes its value from its text, not from a value attribute.
 			if (!string.IsNullOrEmpty(Value))
-				writer.AddAttribute(HtmlTextWriterAttribute.Value, Value);
+				writer.WriteEncodedText(Value);
 		}
 
 		public override void RenderBeginTag(HtmlTextWriter writer)
