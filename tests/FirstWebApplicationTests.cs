@@ -94,18 +94,23 @@ namespace Mobile.Tests
 
                 Assert.Equal("France 5 Germany 4 USA 5", Countries(visitor));
                 Assert.Equal("F Francis J Jean Y Yann Yohann Z Zoe", People(visitor, "France"));
+
+                SiteFixture.Get(visitor, "AddUserResult.aspx?name=Bo+%26+Al&age=30&country=France&isactive=true");
+                Assert.Contains("<h3>Bo &amp; Al</h3>", SiteFixture.Get(visitor, "UsersList.aspx?c=France"));
             }
         }
 
         [Fact]
-        public void AddingWithoutNameGivesErrorAndAddsNoOne()
+        public void AddingWithoutNameOrWithUnreadableAgeOrActiveGivesErrorAndAddsNoOne()
         {
             using (var visitor = site.NewClient())
             {
                 SiteFixture.Get(visitor, "AddUser.aspx");
-                var result = SiteFixture.Get(visitor, "AddUserResult.aspx?name=&age=30&country=France&isactive=true");
-
-                Assert.Contains("<p>Error: You have to fill all fields</p>", result);
+                foreach (var query in new[] { "name=&age=30&isactive=true", "name=Zoe&age=&isactive=true", "name=Zoe&age=30&isactive=yes" })
+                {
+                    var result = SiteFixture.Get(visitor, "AddUserResult.aspx?country=France&" + query);
+                    Assert.Contains("<p>Error: You have to fill all fields</p>", result);
+                }
                 Assert.Equal("France 4 Germany 4 USA 5", Countries(visitor));
             }
         }
@@ -116,7 +121,7 @@ namespace Mobile.Tests
             using (var visitor = site.NewClient())
             using (var other = site.NewClient())
             {
-                SiteFixture.Get(visitor, "AddUser.aspx");
+                // The add is the visitor's first request, so the session holds no list yet.
                 SiteFixture.Get(visitor, "AddUserResult.aspx?name=ann&age=40&country=Italy&isactive=false");
 
                 Assert.Equal("France 4 Germany 4 USA 5 Italy 1", Countries(visitor));

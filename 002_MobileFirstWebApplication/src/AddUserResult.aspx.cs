@@ -12,19 +12,19 @@ namespace Mobile.FirstWebApplication
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            // All four parameters must be present and the name non-empty before anything is
-            // parsed.
+            int age;
+            bool isActive;
+
+            // All four parameters must be present, the name non-empty, the age a whole number and
+            // isactive "true" or "false" in any case; otherwise the error message is shown.
             if (HttpContext.Current.Request.QueryString["name"] != null && !string.IsNullOrEmpty(HttpContext.Current.Request.QueryString["name"]) &&
-                HttpContext.Current.Request.QueryString["age"] != null && HttpContext.Current.Request.QueryString["country"] != null && HttpContext.Current.Request.QueryString["isactive"] != null)
+                HttpContext.Current.Request.QueryString["age"] != null && HttpContext.Current.Request.QueryString["country"] != null && HttpContext.Current.Request.QueryString["isactive"] != null &&
+                int.TryParse(HttpContext.Current.Request.QueryString["age"], out age) && bool.TryParse(HttpContext.Current.Request.QueryString["isactive"], out isActive))
             {
                 var name = HttpContext.Current.Request.QueryString["name"];
-                var age = HttpContext.Current.Request.QueryString["age"];
                 var country = HttpContext.Current.Request.QueryString["country"];
-                var isActive = HttpContext.Current.Request.QueryString["isactive"];
 
-                // bool.Parse accepts only "true" or "false" in any case, and int.Parse needs a
-                // whole number; other values throw instead of reaching the error message.
-                UserManager.AddUser(name, bool.Parse(isActive), country, int.Parse(age));
+                UserManager.AddUser(name, isActive, country, age);
 
                 Result = "User added";
             }

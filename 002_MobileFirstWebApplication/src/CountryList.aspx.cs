@@ -1,4 +1,5 @@
 using System;
+using System.Web;
 using Mobile.FirstWebApplication.Business;
 using Mobile.WebControls;
 
@@ -20,9 +21,9 @@ namespace Mobile.FirstWebApplication
 
         protected string GetUrl(string countryName)
         {
-            // The country name goes into the query string unencoded and must match User.Country
+            // The country name is URL-encoded into the query string and must match User.Country
             // exactly for UsersList to find anyone.
-            return "UsersList.aspx?c=" + countryName;
+            return "UsersList.aspx?c=" + HttpUtility.UrlEncode(countryName);
         }
 
         protected string GetImageUrl(string countryName)

@@ -74,8 +74,9 @@ namespace Mobile.FirstWebApplication.Business
 
         public static void AddUser(string name, bool isActive, string country, int age)
         {
-            // Adds nothing when the session list does not exist yet; GetUsers must have run
-            // earlier in the session.
+            // GetUsers makes the session list first when it does not exist yet.
+            GetUsers();
+
             if (HttpContext.Current.Session[UsersSessionKey] != null && HttpContext.Current.Session[UsersSessionKey] is List<User>)
             {
                 var users = HttpContext.Current.Session[UsersSessionKey] as List<User>;
