@@ -64,9 +64,9 @@ namespace Mobile.Tests
         public void ThumbnailListsShowTheAlbumsWithImageTitleAndArtist()
         {
             const string album = "<img src=\"/Images/thumb/album-\\w+.jpg\" alt=\"[\\w ]+\" />\\s*<h3>([\\w ]+)</h3>\\s*<p>[\\w ]+</p>";
-            Assert.Equal(new[] { "ul data-role=\"listview\"", "Phoenix Elephant The Suburbs" },
+            Assert.Equal(new[] { "ul data-role=\"listview\"", "Wolfgang Amadeus Phoenix Elephant The Suburbs" },
                 List("List/ThumbnailsListView.aspx", "<a href=\"#\">\\s*" + album + "\\s*</a>"));
-            Assert.Equal(new[] { "ul data-role=\"listview\"", "Phoenix Elephant The Suburbs" }, List("List/ReadOnlyThumbnailsListView.aspx", album));
+            Assert.Equal(new[] { "ul data-role=\"listview\"", "Wolfgang Amadeus Phoenix Elephant The Suburbs" }, List("List/ReadOnlyThumbnailsListView.aspx", album));
 
             Assert.Matches("<img src=\"/Images/thumb/album-ws.jpg\" alt=\"Elephant\" />\\s*<h3>Elephant</h3>\\s*<p>The White Stripes</p>",
                 site.Get("List/ThumbnailsListView.aspx"));

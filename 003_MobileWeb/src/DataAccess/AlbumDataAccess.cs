@@ -12,7 +12,7 @@ namespace Mobile.Web.DataAccess
             List<Album> list = new List<Album>();
 
             // Constructor argument order is image URL, then artist, then title.
-            Album Diplodocus = new Album("/Images/thumb/album-p.jpg", "Wolfgang Amadeus Phoenix", "Phoenix");
+            Album Diplodocus = new Album("/Images/thumb/album-p.jpg", "Phoenix", "Wolfgang Amadeus Phoenix");
             Album Apatosaurus = new Album("/Images/thumb/album-ws.jpg", "The White Stripes", "Elephant");
             Album Stegosaurus = new Album("/Images/thumb/album-af.jpg", "Arcade Fire", "The Suburbs");
 
