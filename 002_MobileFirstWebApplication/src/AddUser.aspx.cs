@@ -16,11 +16,11 @@ namespace Mobile.FirstWebApplication
 
             if (cb is ComboBox)
             {
-                var cbUser = cb as ComboBox;
+                var cbCountry = cb as ComboBox;
                 // Countries come from the session user list, so the choices are only countries
                 // that already have people.
-                cbUser.DataSource = CountryManager.GetCountries();
-                cbUser.DataBind();
+                cbCountry.DataSource = CountryManager.GetCountries();
+                cbCountry.DataBind();
             }
         }
     }

@@ -12,13 +12,13 @@ namespace Mobile.Web.DataAccess
             List<Album> list = new List<Album>();
 
             // Constructor argument order is image URL, then artist, then title.
-            Album Diplodocus = new Album("/Images/thumb/album-p.jpg", "Phoenix", "Wolfgang Amadeus Phoenix");
-            Album Apatosaurus = new Album("/Images/thumb/album-ws.jpg", "The White Stripes", "Elephant");
-            Album Stegosaurus = new Album("/Images/thumb/album-af.jpg", "Arcade Fire", "The Suburbs");
+            Album Phoenix = new Album("/Images/thumb/album-p.jpg", "Phoenix", "Wolfgang Amadeus Phoenix");
+            Album WhiteStripes = new Album("/Images/thumb/album-ws.jpg", "The White Stripes", "Elephant");
+            Album ArcadeFire = new Album("/Images/thumb/album-af.jpg", "Arcade Fire", "The Suburbs");
 
-            list.Add(Diplodocus);
-            list.Add(Apatosaurus);
-            list.Add(Stegosaurus);
+            list.Add(Phoenix);
+            list.Add(WhiteStripes);
+            list.Add(ArcadeFire);
 
             return list;
         }

@@ -17,15 +17,15 @@ namespace Mobile.Web.Form
 
             if (ctlCars is CheckboxList && ctlCars2 is CheckboxList)
             {
-                CheckboxList rbCars = ctlCars as CheckboxList;
-                CheckboxList rbCars2 = ctlCars2 as CheckboxList;
+                CheckboxList cbCars = ctlCars as CheckboxList;
+                CheckboxList cbCars2 = ctlCars2 as CheckboxList;
 
-                rbCars.DataSource = CarDataAccess.GetCars();
+                cbCars.DataSource = CarDataAccess.GetCars();
                 // Each list gets its own list instance from a separate GetCars call.
-                rbCars2.DataSource = CarDataAccess.GetCars();
+                cbCars2.DataSource = CarDataAccess.GetCars();
 
-                rbCars.DataBind();
-                rbCars2.DataBind();
+                cbCars.DataBind();
+                cbCars2.DataBind();
             }
         }
     }
