@@ -247,34 +247,34 @@ namespace Mobile.WebControls
                 // Holds the last divider text written, so a divider appears only when the value
                 // differs from the previous row's, e.g. values A, A, B give dividers before rows 1
                 // and 3. Rows whose value is null neither add a divider nor reset this.
-                string lastSepv = null;
-                object o;
-                SeparatorListViewItem sepContainer;
+                string lastSeparatorValue = null;
+                object separatorValue;
+                SeparatorListViewItem separator;
 
-                foreach (object o1 in retrievedData)
+                foreach (object dataItem in retrievedData)
                 {
                     if (WithDataSeparator)
                     {
-                        o = DataBinder.GetPropertyValue(o1, SeparatorProperty);
+                        separatorValue = DataBinder.GetPropertyValue(dataItem, SeparatorProperty);
 
-                        if (o != null)
+                        if (separatorValue != null)
                         {
                             // A divider object is created for every non-null value but added only
                             // when the text changes.
-                            sepContainer = new SeparatorListViewItem();
+                            separator = new SeparatorListViewItem();
 
-                            if (lastSepv == null || lastSepv != o.ToString())
+                            if (lastSeparatorValue == null || lastSeparatorValue != separatorValue.ToString())
                             {
-                                sepContainer.Text = o.ToString();
-                                Controls.Add(sepContainer);
-                                lastSepv = o.ToString();
+                                separator.Text = separatorValue.ToString();
+                                Controls.Add(separator);
+                                lastSeparatorValue = separatorValue.ToString();
                             }
                         }
                     }
 
                     // Divider rows do not consume an index; ItemIndex counts data rows only,
                     // starting at 0.
-                    item = CreateItem(index++, true, o1);
+                    item = CreateItem(index++, true, dataItem);
                     itemsArray.Add(item);
                 }
             }

@@ -50,27 +50,27 @@ namespace Mobile.WebControls.Field
 			var labelControl = new Label { Text = LabelText, UsedForComboBox = true };
 			Controls.Add(labelControl);
 
-			var sellectControl = new SelectControl();
+			var selectControl = new SelectControl();
 			
 			// Multiple select always turns off the native menu, which also changes the property on
 			// this control.
 			if (MultipleSelect)
 				DataNativeMenu = false;
 			
-			sellectControl.MultipleSelect = MultipleSelect;
-			sellectControl.DataNativeMenu = DataNativeMenu;
-			sellectControl.FieldName = FieldName;
+			selectControl.MultipleSelect = MultipleSelect;
+			selectControl.DataNativeMenu = DataNativeMenu;
+			selectControl.FieldName = FieldName;
 			
-			Controls.Add(sellectControl);
+			Controls.Add(selectControl);
 
 			// Reads the client ID after the select is in the collection.
-			labelControl.ForId = sellectControl.ClientID;
+			labelControl.ForId = selectControl.ClientID;
 
 			// The title is added as the first option only when the non-native menu is used.
 			if (!DataNativeMenu && !string.IsNullOrEmpty(Title))
 			{
 				var selectOption = new SelectOption { Text = Title };
-				sellectControl.Controls.Add(selectOption);
+				selectControl.Controls.Add(selectOption);
 			}
 
 			// With no data, only the label, the select and any title option are rendered.
@@ -94,7 +94,7 @@ namespace Mobile.WebControls.Field
 							{
 								lastGroupByValue = groupByValue.ToString();
 								selectOptionGroup = new SelectOptionGroup { Text = lastGroupByValue };
-								sellectControl.Controls.Add(selectOptionGroup);
+								selectControl.Controls.Add(selectOptionGroup);
 							}
 						}
 					}
@@ -111,7 +111,7 @@ namespace Mobile.WebControls.Field
 						option.Value = valueValue.ToString();
 
 					if (selectOptionGroup == null)
-						sellectControl.Controls.Add(option);
+						selectControl.Controls.Add(option);
 					else
 						selectOptionGroup.Controls.Add(option);
 				}
