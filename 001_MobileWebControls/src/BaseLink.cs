@@ -84,17 +84,17 @@ namespace Mobile.WebControls
             // No href is written when Url is empty, yet the other attributes are still rendered.
             if (!UseAjaxNavigation)
             {
-                writer.AddAttribute("data-ajax", bool.FalseString.ToLower());
+                writer.AddAttribute(MetadataAttribute.DataAjax, bool.FalseString.ToLower());
             }
 
             if (DataDirection != DataDirection.Default)
             {
-                writer.AddAttribute("data-direction", DataDirection.ToString().ToLower());
+                writer.AddAttribute(MetadataAttribute.DataDirection, DataDirection.ToString().ToLower());
             }
 
             if (DataTransition != DataTransition.None)
             {
-                writer.AddAttribute("data-transition", DataTransition.ToString().ToLower());
+                writer.AddAttribute(MetadataAttribute.DataTransition, DataTransition.ToString().ToLower());
             }
 
             if (DialogBox != DialogBox.None)
@@ -104,10 +104,10 @@ namespace Mobile.WebControls
                     case DialogBox.Open:
                         // Open asks the toolkit to show the target as a dialog; Close maps to
                         // "back", which returns to the previous page.
-                        writer.AddAttribute("data-rel", "dialog");
+                        writer.AddAttribute(MetadataAttribute.DataRel, DataRel.Dialog);
                         break;
                     case DialogBox.Close:
-                        writer.AddAttribute("data-rel", "back");
+                        writer.AddAttribute(MetadataAttribute.DataRel, DataRel.Back);
                         break;
                 }
             }

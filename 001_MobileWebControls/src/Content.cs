@@ -16,7 +16,7 @@ namespace Mobile.WebControls
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
-            writer.AddAttribute("data-role", "content");
+            writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Content);
         }
         #endregion
     }

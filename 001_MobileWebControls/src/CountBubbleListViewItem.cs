@@ -44,7 +44,7 @@ namespace Mobile.WebControls
             base.AddAttributesToRender(writer);
             // Writes a class attribute as well as any class from the base; both are kept by the
             // writer.
-            writer.AddAttribute(HtmlTextWriterAttribute.Class, "ui-li-count");
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, JqueryCssClass.ListCountBubble);
         }
 
     }

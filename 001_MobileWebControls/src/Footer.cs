@@ -32,7 +32,7 @@ namespace Mobile.WebControls
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
-            writer.AddAttribute("data-role", "footer");
+            writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Footer);
 
             // Only Bar adds a class; any other value that is not Normal adds nothing.
             if (Display != FooterDisplay.Normal)
@@ -40,21 +40,21 @@ namespace Mobile.WebControls
                 switch (Display)
                 {
                     case FooterDisplay.Bar:
-                        writer.AddAttribute(HtmlTextWriterAttribute.Class, "ui-bar");
+                        writer.AddAttribute(HtmlTextWriterAttribute.Class, JqueryCssClass.Bar);
                         break;
                 }
             }
 
             if (Position != DataPosition.Default)
             {
-                writer.AddAttribute("data-position", Position.ToString().ToLower());
+                writer.AddAttribute(MetadataAttribute.DataPosition, Position.ToString().ToLower());
             }
 
             // Footers with the same data-id are kept in place across page transitions by the
             // toolkit.
             if (!string.IsNullOrEmpty(PersistentId))
             {
-                writer.AddAttribute("data-id", PersistentId);
+                writer.AddAttribute(MetadataAttribute.DataId, PersistentId);
             }
         }
         #endregion

@@ -22,7 +22,7 @@ namespace Mobile.WebControls
 		{
 			base.AddAttributesToRender(writer);
 			
-			writer.AddAttribute("data-role", DataRole.Header);
+			writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Header);
 
 			if (AddBackButton)
 			{

@@ -12,7 +12,7 @@ namespace Mobile.WebControls
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
-            writer.AddAttribute(HtmlTextWriterAttribute.Class, "ui-li-icon");
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, JqueryCssClass.ListIcon);
         }
         #endregion
     }

@@ -24,7 +24,7 @@ namespace Mobile.WebControls
 		{
 			base.AddAttributesToRender(writer);
 			
-			writer.AddAttribute(MetadataAttribute.DataRole, "button");
+			writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Button);
 			
 			if (IsInLine)
 				writer.AddAttribute(MetadataAttribute.DataInline, bool.TrueString.ToLower());
@@ -36,10 +36,10 @@ namespace Mobile.WebControls
 				switch (HeaderButtonPosition)
 				{
 					case ButtonPosition.Left:
-						writer.AddAttribute(HtmlTextWriterAttribute.Class, "ui-btn-left");
+						writer.AddAttribute(HtmlTextWriterAttribute.Class, JqueryCssClass.ButtonPositionLeft);
 						break;
 					case ButtonPosition.Right:
-						writer.AddAttribute(HtmlTextWriterAttribute.Class, "ui-btn-right");
+						writer.AddAttribute(HtmlTextWriterAttribute.Class, JqueryCssClass.ButtonPositionRight);
 						break;
 				}
 			}

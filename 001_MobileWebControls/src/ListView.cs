@@ -367,23 +367,23 @@ namespace Mobile.WebControls
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
-            writer.AddAttribute("data-role", "listview");
+            writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Listview);
 
             if (SearchEngine)
             {
                 // Lowercased because the client toolkit reads "true", and bool.TrueString is
                 // "True".
-                writer.AddAttribute("data-filter", bool.TrueString.ToLower());
+                writer.AddAttribute(MetadataAttribute.DataFilter, bool.TrueString.ToLower());
             }
 
             if (DataInset)
             {
-                writer.AddAttribute("data-inset", bool.TrueString.ToLower());
+                writer.AddAttribute(MetadataAttribute.DataInset, bool.TrueString.ToLower());
             }
 
             if (Theme != DataTheme.None)
             {
-                writer.AddAttribute("data-theme", Theme.ToString().ToLower());
+                writer.AddAttribute(MetadataAttribute.DataTheme, Theme.ToString().ToLower());
             }
 
             if (SeparatorTheme != DataTheme.None)

@@ -275,9 +275,9 @@ namespace Mobile.WebControls
         {
             base.AddAttributesToRender(writer);
 
-            writer.AddAttribute("data-role", "page");
+            writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Page);
             if (DisplayInFullScreen)
-                writer.AddAttribute("data-fullscreen", true.ToString().ToLower());
+                writer.AddAttribute(MetadataAttribute.DataFullscreen, true.ToString().ToLower());
 
             // This is a separate string property from the control's ID. The id attribute is
             // written only when it is non-empty.

@@ -43,7 +43,7 @@ namespace Mobile.WebControls
 		protected override void AddAttributesToRender(HtmlTextWriter writer)
 		{
 			base.AddAttributesToRender(writer);
-			writer.AddAttribute("data-role", DataRole.Navbar); 
+			writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Navbar); 
 		}
 	}
 }

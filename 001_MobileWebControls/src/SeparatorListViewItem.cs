@@ -18,7 +18,7 @@ namespace Mobile.WebControls
 		protected override void AddAttributesToRender(HtmlTextWriter writer)
 		{
 			base.AddAttributesToRender(writer);
-			writer.AddAttribute("data-role", DataRole.ListDivider);	
+			writer.AddAttribute(MetadataAttribute.DataRole, DataRole.ListDivider);	
 		}
 	}
 }

@@ -121,11 +121,11 @@ namespace Mobile.WebControls.Field
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
-            writer.AddAttribute("data-role", "controlgroup");
+            writer.AddAttribute(MetadataAttribute.DataRole, DataRole.ControlGroup);
 
             if (DataType != DataType.Default)
             {
-                writer.AddAttribute("data-type", DataType.ToString().ToLower());
+                writer.AddAttribute(MetadataAttribute.DataType, DataType.ToString().ToLower());
             }
         }
         #endregion

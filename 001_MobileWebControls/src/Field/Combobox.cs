@@ -137,7 +137,7 @@ namespace Mobile.WebControls.Field
 			base.AddAttributesToRender(writer);
 
 			// Theme is written here by hand since this class does not inherit ThemedControl.
-			writer.AddAttribute("data-role", "fieldcontain");
+			writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Fieldcontain);
 
 			if (Theme != DataTheme.None)
 				writer.AddAttribute(MetadataAttribute.DataTheme, Enum.GetName(typeof(DataTheme), Theme).ToLower());

@@ -36,7 +36,7 @@ namespace Mobile.WebControls.Field
 		{
 			base.AddAttributesToRender(writer);
 
-			writer.AddAttribute("data-role", DataRole.Fieldcontain);
+			writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Fieldcontain);
 		}
 	}
 }

@@ -75,7 +75,7 @@ namespace Mobile.WebControls.Field
             base.AddAttributesToRender(writer);
             // The slider role is written unconditionally. It is what turns this select into a
             // switch rather than a drop-down list.
-            writer.AddAttribute("data-role", "slider");
+            writer.AddAttribute(MetadataAttribute.DataRole, DataRole.Slider);
             // Without a FieldName, no name attribute is written.
             if (!String.IsNullOrEmpty(FieldName))
                 writer.AddAttribute(HtmlTextWriterAttribute.Name, FieldName);

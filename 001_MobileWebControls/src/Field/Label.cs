@@ -44,12 +44,12 @@ namespace Mobile.WebControls.Field
             base.AddAttributesToRender(writer);
 
             if (!String.IsNullOrEmpty(ForId))
-                writer.AddAttribute("for", ForId);
+                writer.AddAttribute(MetadataAttribute.For, ForId);
 
             // Adds the class "select" so a label that belongs to a drop-down list can be told
             // apart from other labels.
             if (UsedForComboBox)
-                writer.AddAttribute(HtmlTextWriterAttribute.Class, "select");
+                writer.AddAttribute(HtmlTextWriterAttribute.Class, JqueryCssClass.Select);
         }
 
         public override void RenderEndTag(HtmlTextWriter writer)

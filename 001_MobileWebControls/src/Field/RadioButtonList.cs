@@ -115,17 +115,17 @@ namespace Mobile.WebControls.Field
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
-            writer.AddAttribute("data-role", "controlgroup");
+            writer.AddAttribute(MetadataAttribute.DataRole, DataRole.ControlGroup);
 
             if (DataType != DataType.Default)
             {
-                writer.AddAttribute("data-type", DataType.ToString().ToLower());
+                writer.AddAttribute(MetadataAttribute.DataType, DataType.ToString().ToLower());
             }
 
             // Unlike CheckboxList, the group theme is written here.
             if (Theme != DataTheme.None)
             {
-                writer.AddAttribute("data-theme", Theme.ToString().ToLower());
+                writer.AddAttribute(MetadataAttribute.DataTheme, Theme.ToString().ToLower());
             }
         }
         #endregion

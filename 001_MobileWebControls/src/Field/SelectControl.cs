@@ -55,12 +55,12 @@ namespace Mobile.WebControls.Field
         {
             base.AddAttributesToRender(writer);
             if (!DataNativeMenu)
-                writer.AddAttribute("data-native-menu", false.ToString().ToLower());
+                writer.AddAttribute(MetadataAttribute.DataNativeMenu, false.ToString().ToLower());
             if (!String.IsNullOrEmpty(FieldName))
                 writer.AddAttribute(HtmlTextWriterAttribute.Name, FieldName);
             // Uses the repeated-name form multiple="multiple".
             if (MultipleSelect)
-                writer.AddAttribute("multiple", "multiple");
+                writer.AddAttribute(MetadataAttribute.Multiple, MetadataAttribute.Multiple);
         }
     }
 }

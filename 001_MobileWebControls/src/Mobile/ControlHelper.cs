@@ -65,11 +65,11 @@ namespace Mobile
             {
                 if (url.IndexOf("?") == -1)
                 {
-                    url += string.Format("?{0}={1}", "ftr", MakeUniqueId());
+                    url += string.Format("?{0}={1}", QueryString.UniqueIdKey, MakeUniqueId());
                 }
                 else
                 {
-                    url += string.Format("&{0}={1}", "ftr", MakeUniqueId());
+                    url += string.Format("&{0}={1}", QueryString.UniqueIdKey, MakeUniqueId());
                 }
             }
 

@@ -69,7 +69,7 @@ namespace Mobile
 		public const string ListIcon = "ui-li-icon";
 
 		//button
-		public const string BottonPositionLeft = "ui-btn-left";
+		public const string ButtonPositionLeft = "ui-btn-left";
 		public const string ButtonPositionRight = "ui-btn-right";
 		public const string ButtonIsActive = "ui-btn-active";
 		public const string StatePersist = "ui-state-persist";
