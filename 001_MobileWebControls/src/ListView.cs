@@ -320,19 +320,15 @@ namespace Mobile.WebControls
         #region Virtual members
         protected virtual void InitializeItem(ListViewItem item)
         {
-            ITemplate template = itemTemplate;
-
-            if (template != null)
+            if (itemTemplate != null)
             {
-                template.InstantiateIn(item);
+                itemTemplate.InstantiateIn(item);
             }
         }
 
         protected virtual ListViewItem CreateItem(int itemIndex)
         {
-            ListViewItem item = new ListViewItem(itemIndex);
-
-            return item;
+            return new ListViewItem(itemIndex);
         }
         #endregion
 

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 namespace Mobile.Web.Theme
 {
@@ -10,8 +9,6 @@ namespace Mobile.Web.Theme
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
-            List<string> list = new List<string>();
-            list.Sort();
         }      
     }
 }
